@@ -1,0 +1,54 @@
+using System;
+using Il2CppInterop.Runtime;
+using ST.Stage.ApplicationBusinessRules;
+using ST.Stage.FrameworksAndDrivers.Repository;
+using StandIn;
+using Xunit;
+
+namespace ST.Stages.ABR.Tests
+{
+    public class ErrorPathTests
+    {
+        [Fact]
+        public void A_wrapper_without_a_native_object_throws_before_any_read_write_or_call()
+        {
+            var calls = NativeRuntime.Calls.Length;
+            var history = new StageHistory(IntPtr.Zero);
+
+            Assert.Throws<NullReferenceException>(() => new CheckPointStatus(IntPtr.Zero).IsOpen = true);
+            Assert.Throws<NullReferenceException>(() => history._stageStatus);
+            Assert.Throws<NullReferenceException>(() => history._stageStatus = null);
+            Assert.Throws<NullReferenceException>(() => history.GetPreStageStatus());
+            Assert.Throws<NullReferenceException>(() => new StageStatus(IntPtr.Zero).StageName);
+            Assert.Throws<NullReferenceException>(() => new ICheckPointGateway(IntPtr.Zero).Initialize("save.json"));
+            Assert.Equal(calls, NativeRuntime.Calls.Length);
+        }
+
+        [Fact]
+        public void A_null_argument_goes_in_as_zero_and_an_unset_reference_reads_null()
+        {
+            var history = new StageHistory();
+            Assert.Null(history._stageTransitionData);
+            Assert.Null(new StageStatus(Native.New<StageStatus>()).Sprite);
+
+            var status = new StageStatus(Native.New<StageStatus>());
+            history.SetStage(null, status);
+            Assert.Null(history.GetPreStageTransitionData());
+            Assert.Equal(status.Pointer, history.GetPreStageStatus().Pointer);
+
+            var transition = new HistoryStageTransition(null, null, null);
+            Assert.Null(transition._sceneTransitionPresenter);
+            Assert.Null(transition._stageHistory);
+            Assert.Null(transition._saver);
+        }
+
+        [Fact]
+        public void An_interface_on_an_object_that_does_not_implement_it_raises_the_native_exception()
+        {
+            var gateway = new ICheckPointGateway(Native.New<StageHistory>());
+
+            var thrown = Assert.Throws<Il2CppException>(() => gateway.Initialize("save.json"));
+            Assert.Equal("ST.Stage.ApplicationBusinessRules.StageHistory has no such method.", thrown.Message);
+        }
+    }
+}
