@@ -44,11 +44,11 @@ namespace ST.Stage.ApplicationBusinessRules
                 {
                     var ___obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(IntPtr);
-                    // The native getter returns the Guid boxed, so the result is unboxed and
-                    // copied out before the exception check runs.
-                    var __result = *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, ___obj, null, ref __exception));
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, ___obj, null, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-                    return __result;
+                    // The native getter returns the Guid boxed, so the result is unboxed and
+                    // copied out once the exception check has passed.
+                    return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(__result);
                 }
             }
         }
@@ -92,9 +92,9 @@ namespace ST.Stage.ApplicationBusinessRules
                     var __exception = default(IntPtr);
                     // The boxed bool is unboxed and copied, so the returned value does not follow
                     // later native changes.
-                    var __result = *(bool*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsePrefab_Public_get_Boolean_0, ___obj, null, ref __exception));
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsePrefab_Public_get_Boolean_0, ___obj, null, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-                    return __result;
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
                 }
             }
         }
@@ -112,9 +112,9 @@ namespace ST.Stage.ApplicationBusinessRules
                     var __exception = default(IntPtr);
                     // Vector3 comes back boxed and is copied out by value; changing the returned
                     // vector leaves the native object unchanged.
-                    var __result = *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, ___obj, null, ref __exception));
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, ___obj, null, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-                    return __result;
+                    return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                 }
             }
         }

@@ -50,5 +50,16 @@ namespace ST.Stages.ABR.Tests
             var thrown = Assert.Throws<Il2CppException>(() => gateway.Initialize("save.json"));
             Assert.Equal("ST.Stage.ApplicationBusinessRules.StageHistory has no such method.", thrown.Message);
         }
+
+        [Fact]
+        public void A_native_getter_on_an_object_of_another_class_raises_the_native_exception()
+        {
+            var data = new StageTransitionData(Native.New<StageStatus>());
+            const string declares = "ST.Stage.ApplicationBusinessRules.StageStatus does not declare ST.Stage.ApplicationBusinessRules.StageTransitionData::";
+
+            Assert.Equal(declares + "get_Id.", Assert.Throws<Il2CppException>(() => data.Id).Message);
+            Assert.Equal(declares + "get_UsePrefab.", Assert.Throws<Il2CppException>(() => data.UsePrefab).Message);
+            Assert.Equal(declares + "get_Position.", Assert.Throws<Il2CppException>(() => data.Position).Message);
+        }
     }
 }
