@@ -11,9 +11,9 @@ namespace StandIn
     /// A native method body: it runs on self (for a value type, the unboxed data) with the argument
     /// slots, and returns an object pointer, a box, or zero.
     /// </summary>
-    public unsafe delegate IntPtr NativeBody(NativeMethod method, IntPtr self, IntPtr* args);
+    internal unsafe delegate IntPtr NativeBody(NativeMethod method, IntPtr self, IntPtr* args);
 
-    public sealed class NativeClass
+    internal sealed class NativeClass
     {
         /// <summary>
         /// Size is the data size of a value type that has no fields of its own; fields added later
@@ -91,7 +91,7 @@ namespace StandIn
     /// Offset counts from the start of the object, header included; for a value type, from the
     /// start of its box.
     /// </summary>
-    public sealed class NativeField
+    internal sealed class NativeField
     {
         public NativeField(string name, NativeClass type, int offset)
         {
@@ -107,7 +107,7 @@ namespace StandIn
         public IntPtr Handle { get; }
     }
 
-    public sealed class NativeMethod
+    internal sealed class NativeMethod
     {
         public NativeMethod(NativeClass klass, int token, string name, NativeBody body, NativeClass[] parameters)
         {

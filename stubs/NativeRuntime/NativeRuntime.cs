@@ -26,7 +26,7 @@ namespace StandIn
         /// An object starts with its class handle and a spare word; its fields, or a box's data,
         /// follow.
         /// </summary>
-        public const int HeaderSize = 16;
+        internal const int HeaderSize = 16;
 
         private static readonly List<NativeCall> CallRecord = new();
 
@@ -44,19 +44,19 @@ namespace StandIn
             }
         }
 
-        public static NativeClass FindClass(string image, string namespaceName, string name) =>
+        internal static NativeClass FindClass(string image, string namespaceName, string name) =>
             Classes.SingleOrDefault(c => c.Image == image && c.Namespace == namespaceName && c.Name == name)
             ?? throw new MissingMemberException($"No class {namespaceName}.{name} in {image}.");
 
-        public static NativeClass ClassAt(IntPtr handle) => HandleTarget<NativeClass>(handle);
+        internal static NativeClass ClassAt(IntPtr handle) => HandleTarget<NativeClass>(handle);
 
-        public static NativeField FieldAt(IntPtr handle) => HandleTarget<NativeField>(handle);
+        internal static NativeField FieldAt(IntPtr handle) => HandleTarget<NativeField>(handle);
 
-        public static NativeClass ClassOf(IntPtr obj) => ClassAt(*(IntPtr*)obj);
+        private static NativeClass ClassOf(IntPtr obj) => ClassAt(*(IntPtr*)obj);
 
-        public static IntPtr NewObject(NativeClass klass) => Allocate(klass, klass.Size);
+        internal static IntPtr NewObject(NativeClass klass) => Allocate(klass, klass.Size);
 
-        public static IntPtr Box(NativeClass klass, IntPtr data)
+        internal static IntPtr Box(NativeClass klass, IntPtr data)
         {
             var box = NewObject(klass);
             Buffer.MemoryCopy((void*)data, (void*)(box + HeaderSize), klass.Size, klass.Size);
@@ -66,7 +66,7 @@ namespace StandIn
         /// <summary>
         /// A string object holds its length, then its UTF-16 text.
         /// </summary>
-        public static IntPtr NewString(string text)
+        internal static IntPtr NewString(string text)
         {
             if (text == null)
                 return IntPtr.Zero;
@@ -76,14 +76,14 @@ namespace StandIn
             return str;
         }
 
-        public static string ReadString(IntPtr str) =>
+        internal static string ReadString(IntPtr str) =>
             str == IntPtr.Zero ? null : new string((char*)(str + HeaderSize + 4), 0, *(int*)(str + HeaderSize));
 
         /// <summary>
         /// The method of obj's class that stands for method: the method itself where the class
         /// declares it, the class's own method where it implements method's interface, else zero.
         /// </summary>
-        public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+        internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
         {
             var target = HandleTarget<NativeMethod>(method);
             var klass = ClassOf(obj);
@@ -97,7 +97,7 @@ namespace StandIn
         /// argument slots. A zero method, an object whose class does not declare the method, or a
         /// body that fails comes back as a native exception object in exc, with a zero result.
         /// </summary>
-        public static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, ref IntPtr exc)
+        internal static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, ref IntPtr exc)
         {
             exc = IntPtr.Zero;
             if (method == IntPtr.Zero)
@@ -122,7 +122,7 @@ namespace StandIn
             }
         }
 
-        public static void Record(NativeMethod method, IntPtr self, IntPtr* args)
+        internal static void Record(NativeMethod method, IntPtr self, IntPtr* args)
         {
             var values = method.Parameters.Select((type, i) => type.FullName == "System.String" ? ReadString(args[i]) : (object)args[i]).ToArray();
             lock (CallRecord)
@@ -132,7 +132,7 @@ namespace StandIn
         /// <summary>
         /// The address of field within self, which for a value type's method is the unboxed data.
         /// </summary>
-        public static IntPtr FieldAddress(NativeClass klass, IntPtr self, string field) =>
+        internal static IntPtr FieldAddress(NativeClass klass, IntPtr self, string field) =>
             self + klass.Field(field).Offset - (klass.IsValueType ? HeaderSize : 0);
 
         private static IntPtr NewException(string message)
