@@ -106,9 +106,10 @@ namespace StandIn
                 return IntPtr.Zero;
             }
             var target = HandleTarget<NativeMethod>(method);
-            if (!target.Class.IsValueType && ClassOf(obj) != target.Class)
+            var klass = target.Class.IsValueType ? target.Class : ClassOf(obj);
+            if (klass != target.Class)
             {
-                exc = NewException($"{ClassOf(obj).FullName} does not declare {target.Class.FullName}::{target.Name}.");
+                exc = NewException($"{klass.FullName} does not declare {target.Class.FullName}::{target.Name}.");
                 return IntPtr.Zero;
             }
             try
