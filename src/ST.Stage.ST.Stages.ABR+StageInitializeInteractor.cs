@@ -28,7 +28,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			get {
 				// The field offset is fetched from the runtime on every access rather than cached,
 				// and it is added to the native object address.
-				System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionPresenter));
+				System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionPresenter));
 				System.IntPtr obj = *(System.IntPtr*) ptr;
 				// A zero field maps to null. Otherwise every read builds a fresh wrapper, so two
 				// reads of the same field are not reference-equal even when they point at the same
@@ -37,7 +37,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			}
 
 			set {
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The reference store goes through the collector's write barrier so the native
 				// garbage collector tracks the new reference. Assigning null stores a zero
 				// pointer.
@@ -48,7 +48,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 		private static readonly System.IntPtr NativeFieldInfoPtr__stageHistory;
 		public ST.Stage.ApplicationBusinessRules.StageHistory _stageHistory {
 			get {
-				System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageHistory));
+				System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageHistory));
 				System.IntPtr obj = *(System.IntPtr*) ptr;
 				// A zero field reads as null, and each non-null read allocates a new wrapper
 				// around the stored pointer.
@@ -58,7 +58,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			set {
 				// The history reference is stored with the write barrier. A null value clears the
 				// field to zero.
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageHistory)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
 			}
 		}
@@ -66,13 +66,13 @@ namespace ST.Stage.ApplicationBusinessRules {
 		private static readonly System.IntPtr NativeFieldInfoPtr__stageConverter;
 		public ST.Stage.ApplicationBusinessRules.IStageConverter _stageConverter {
 			get {
-				System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageConverter));
+				System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageConverter));
 				System.IntPtr obj = *(System.IntPtr*) ptr;
 				return obj == System.IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.IStageConverter(obj);
 			}
 
 			set {
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageConverter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
 			}
 		}
@@ -80,13 +80,13 @@ namespace ST.Stage.ApplicationBusinessRules {
 		private static readonly System.IntPtr NativeFieldInfoPtr__lastStageChecker;
 		public ST.Stage.ApplicationBusinessRules.ILastStageChecker _lastStageChecker {
 			get {
-				System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastStageChecker));
+				System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastStageChecker));
 				System.IntPtr obj = *(System.IntPtr*) ptr;
 				return obj == System.IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.ILastStageChecker(obj);
 			}
 
 			set {
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastStageChecker)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
 			}
 		}
@@ -94,13 +94,13 @@ namespace ST.Stage.ApplicationBusinessRules {
 		private static readonly System.IntPtr NativeFieldInfoPtr__saver;
 		public ST.Stage.ApplicationBusinessRules.ISaver _saver {
 			get {
-				System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saver));
+				System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saver));
 				System.IntPtr obj = *(System.IntPtr*) ptr;
 				return obj == System.IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.ISaver(obj);
 			}
 
 			set {
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saver)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
 			}
 		}
@@ -151,14 +151,14 @@ namespace ST.Stage.ApplicationBusinessRules {
 			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 			public System.Int32 __1__state {
 				get {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 					// The Int32 is read and written in place at the field offset. It holds no
 					// reference, so no write barrier is involved.
 					return *(System.Int32*) ptr;
 				}
 
 				set {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 					*(System.Int32*) ptr = value;
 				}
 			}
@@ -166,7 +166,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
 			public Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder __t__builder {
 				get {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 					// This returns a boxed copy of the builder struct, not a view of the field.
 					// Mutating the returned value leaves the state machine's builder unchanged,
 					// which is why no setter is offered.
@@ -181,13 +181,13 @@ namespace ST.Stage.ApplicationBusinessRules {
 			/// </summary>
 			public ST.Stage.ApplicationBusinessRules.StageInitializeInteractor __4__this {
 				get {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 					System.IntPtr obj = *(System.IntPtr*) ptr;
 					return obj == System.IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.StageInitializeInteractor(obj);
 				}
 
 				set {
-					System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+					System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The reference store uses the write barrier, the same as the interactor's own
 					// service fields.
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
@@ -197,14 +197,14 @@ namespace ST.Stage.ApplicationBusinessRules {
 			private static readonly System.IntPtr NativeFieldInfoPtr_guid;
 			public Il2CppSystem.Guid guid {
 				get {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid));
 					// The Guid is copied by value straight from the field memory. Guid holds no
 					// references, so the setter's plain store needs no write barrier.
 					return *(Il2CppSystem.Guid*)ptr;
 				}
 
 				set {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid));
 					*(Il2CppSystem.Guid*)ptr = value;
 				}
 			}
@@ -212,7 +212,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
 			public Cysharp.Threading.Tasks.UniTask.Awaiter __u__1 {
 				get {
-					System.IntPtr ptr = (System.IntPtr) ((byte*) ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 					// Like the builder, this returns a boxed copy of the awaiter. Changes to the
 					// result are not written back to the field.
 					return new Cysharp.Threading.Tasks.UniTask.Awaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, ptr));
@@ -224,7 +224,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			public void MoveNext() {
 				// The thisPtr value here is the boxed pointer. The invoke below uses the unboxed
 				// address instead.
-				System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exp = default;
 				// The state-machine type is a value type held here in boxed form. The native
 				// method expects the address of the struct data, so the box is unboxed first. Any
@@ -238,7 +238,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine) {
-			    System.IntPtr thisPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer;
+			    System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			    System.IntPtr exp = default;
 			    void** args = stackalloc void*[1] {(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) stateMachine)};
 			    // The native method is invoked on the unboxed struct data, as in MoveNext. The

@@ -21,6 +21,9 @@ namespace ST.Stages.ABR.Tests
             Assert.Throws<NullReferenceException>(() => history.GetPreStageStatus());
             Assert.Throws<NullReferenceException>(() => new StageStatus(IntPtr.Zero).StageName);
             Assert.Throws<NullReferenceException>(() => new ICheckPointGateway(IntPtr.Zero).Initialize("save.json"));
+            var routine = new StageInitializeInteractor._Start_d__6(IntPtr.Zero);
+            Assert.Throws<NullReferenceException>(() => routine.MoveNext());
+            Assert.Throws<NullReferenceException>(() => routine.SetStateMachine(null));
             Assert.Equal(calls, NativeRuntime.Calls.Length);
         }
 
