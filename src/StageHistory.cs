@@ -24,12 +24,12 @@ public class StageHistory : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe StageTransitionData GetPreStageTransitionData()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-        nint value = default(nint);
-        // The value argument receives any native exception. It stays zero on success.
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPreStageTransitionData_Public_StageTransitionData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref value);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc = default(nint);
+        // The exc argument receives any native exception. It stays zero on success.
+        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPreStageTransitionData_Public_StageTransitionData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // Turns a non-zero native exception into a managed throw before the result is used.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer comes back as null rather than as a wrapper around address zero.
         return (ptr != 0) ? new StageTransitionData(ptr) : null;
     }
@@ -38,10 +38,10 @@ public class StageHistory : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe StageStatus GetPreStageStatus()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-        nint value = default(nint);
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPreStageStatus_Public_StageStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref value);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc = default(nint);
+        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPreStageStatus_Public_StageStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return (ptr != 0) ? new StageStatus(ptr) : null;
     }
 
@@ -49,15 +49,15 @@ public class StageHistory : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 899190, RefRangeEnd = 899193, XrefRangeStart = 899177, XrefRangeEnd = 899190, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetStage(StageTransitionData stageTransitionData, StageStatus status)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-        nint value = default(nint);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc = default(nint);
         // The argument slots follow the native parameter order: transition data first, then
         // status. Swapping them passes the wrong object types.
         void** intPtr = stackalloc void*[2];
         *(IntPtr*)intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stageTransitionData);
-        intPtr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)status);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStage_Public_Void_StageTransitionData_StageStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref value);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+        intPtr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStage_Public_Void_StageTransitionData_StageStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1864)]
@@ -65,9 +65,9 @@ public class StageHistory : Il2CppSystem.Object
     public unsafe StageHistory()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new((Il2CppInterop.Runtime.Il2CppClassPointerStore<StageHistory>.NativeClassPtr)))
     {
-        nint value = default(nint);
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref value);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc = default(nint);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -102,16 +102,16 @@ public class StageHistory : Il2CppSystem.Object
         {
             // Reads the field directly at the offset reported by the runtime, with no native
             // getter involved.
-            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageTransitionData);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageTransitionData);
             var ptr2 = *(IntPtr*)ptr;
             return (ptr2 != 0) ? new StageTransitionData(ptr2) : null;
         }
         set
         {
-            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the collector sees the new reference. A plain
             // pointer write would skip that bookkeeping.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageTransitionData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageTransitionData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -119,16 +119,16 @@ public class StageHistory : Il2CppSystem.Object
     {
         get
         {
-            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatus);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatus);
             var ptr2 = *(IntPtr*)ptr;
             return (ptr2 != 0) ? new StageStatus(ptr2) : null;
         }
         set
         {
-            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barriered store as the transition data field. A null value is stored as a zero
             // pointer.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatus)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatus)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
