@@ -41,7 +41,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 				// The reference store goes through the collector's write barrier so the native
 				// garbage collector tracks the new reference. Assigning null stores a zero
 				// pointer.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionPresenter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionPresenter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 				// The history reference is stored with the write barrier. A null value clears the
 				// field to zero.
 				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageHistory)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageHistory)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 
 			set {
 				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageConverter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageConverter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 
 			set {
 				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastStageChecker)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastStageChecker)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 
 			set {
 				System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saver)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saver)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -112,14 +112,14 @@ namespace ST.Stage.ApplicationBusinessRules {
 			// The argument order must match the native signature: presenter, history, converter,
 			// last-stage checker, saver. A null argument is passed as a zero pointer.
 			void** args = stackalloc void*[5] {
-			    (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) sceneTransitionPresenter),
-				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) stageHistory),
-				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) stageConverter),
-				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) lastStageChecker),
-				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) saver)
+			    (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionPresenter),
+				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stageHistory),
+				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stageConverter),
+				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lastStageChecker),
+				(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(saver)
 			};
 			// Native exceptions do not propagate on their own. They come back through exp.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_IStageConverter_ILastStageChecker_ISaver_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer, args, ref exp);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_IStageConverter_ILastStageChecker_ISaver_0, Pointer, args, ref exp);
 			// If the native constructor reported an exception, it is raised here as a managed
 			// exception.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
@@ -190,7 +190,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 					System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The reference store uses the write barrier, the same as the interactor's own
 					// service fields.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -229,7 +229,7 @@ namespace ST.Stage.ApplicationBusinessRules {
 				// The state-machine type is a value type held here in boxed form. The native
 				// method expects the address of the struct data, so the box is unboxed first. Any
 				// state it advances lives in the boxed copy this wrapper points at.
-				System.IntPtr res = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer), null, ref exp);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exp);
 				// Any exception thrown inside the native step is rethrown here, after the step has
 				// already changed the boxed state.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
@@ -240,11 +240,11 @@ namespace ST.Stage.ApplicationBusinessRules {
 			public void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine) {
 			    System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			    System.IntPtr exp = default;
-			    void** args = stackalloc void*[1] {(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) stateMachine)};
+			    void** args = stackalloc void*[1] {(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine)};
 			    // The native method is invoked on the unboxed struct data, as in MoveNext. The
 			    // single argument is passed as a native object pointer, and null becomes a zero
 			    // pointer.
-			    System.IntPtr res = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this).Pointer), args, ref exp);
+			    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(thisPtr), args, ref exp);
 			    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
 			}
 
