@@ -119,17 +119,17 @@ namespace ST.Stage.ApplicationBusinessRules
         {
             // Receives any native exception thrown by the invoked constructor; it stays zero on
             // success.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Argument slots follow the native constructor's parameter order: presenter, history,
             // converter. Null arguments pass as zero pointers.
             void** ptr = stackalloc void*[3];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionPresenter);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stageHistory);
             ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stageConverter);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BossStageInitializeInteractor.NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_IStageConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(BossStageInitializeInteractor.NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_IStageConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             // Rethrows a native failure as a managed exception; without it a failed constructor
             // would leave a half-built object silently.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr__sceneTransitionPresenter;

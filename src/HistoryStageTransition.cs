@@ -31,7 +31,7 @@ namespace ST.Stage.ApplicationBusinessRules
             __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(saver);
             // The native constructor runs on the object allocated by the chained constructor, so
             // the fields are set on the native side, not by this wrapper.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_ISaver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneTransitionPresenter_StageHistory_ISaver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             // A native exception is rethrown here as a managed one, leaving a partly built object
             // behind.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -41,11 +41,9 @@ namespace ST.Stage.ApplicationBusinessRules
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 899199, RefRangeEnd = 899201, XrefRangeStart = 899193, XrefRangeEnd = 899199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Transition()
         {
-            // Unused; the call below converts the pointer again itself.
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = IntPtr.Zero;
-            var __args = (void**)null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transition_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transition_Public_Void_0, __this, null, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

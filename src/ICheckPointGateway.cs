@@ -17,24 +17,24 @@ namespace ST.Stage.ApplicationBusinessRules
 			// Called only for its null check, so a wrapper with no native object fails before any
 			// arguments are marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(filePath);
 			// The virtual method is resolved on the actual object first, so an override in the
 			// implementing class is the one invoked.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointGateway.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointGateway.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe virtual void SaveStatus(string saveFilePath)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointGateway.NativeMethodInfoPtr_SaveStatus_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointGateway.NativeMethodInfoPtr_SaveStatus_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ICheckPointGateway()

@@ -14,13 +14,13 @@ namespace ST.Stage.ApplicationBusinessRules
 		public unsafe virtual void OpenCheckPointMenu(CheckPointMenuInputData checkPointMenuInputData)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(checkPointMenuInputData);
 			// Dispatch resolves the override on the concrete object, so the implementing class
 			// supplies the menu behaviour.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointMenuUseCase.NativeMethodInfoPtr_OpenCheckPointMenu_Public_Abstract_Virtual_New_Void_CheckPointMenuInputData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICheckPointMenuUseCase.NativeMethodInfoPtr_OpenCheckPointMenu_Public_Abstract_Virtual_New_Void_CheckPointMenuInputData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ICheckPointMenuUseCase()

@@ -43,15 +43,15 @@ public class LightingManager : Il2CppSystem.Object
     public unsafe void SubscribeLight(UnityEngine.Light light)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr ptr = default(System.IntPtr);
+        System.IntPtr exc = default(System.IntPtr);
         // This is one argument slot per native parameter. The light is passed as its native object
         // pointer.
         System.IntPtr* intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(light);
-        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeLight_Public_Void_Light_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-        // The native call reports a thrown exception through ptr. This turns it into a managed
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeLight_Public_Void_Light_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        // The native call reports a thrown exception through exc. This turns it into a managed
         // exception, so a failure inside SubscribeLight surfaces here.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -59,12 +59,12 @@ public class LightingManager : Il2CppSystem.Object
     public unsafe void Deregister(UnityEngine.Light light)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr ptr = default(System.IntPtr);
+        System.IntPtr exc = default(System.IntPtr);
         System.IntPtr* intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(light);
-        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deregister_Public_Void_Light_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deregister_Public_Void_Light_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // A native exception from Deregister is rethrown here rather than being silently ignored.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -72,12 +72,12 @@ public class LightingManager : Il2CppSystem.Object
     public unsafe void SubscribePlayerLight(IPlayerLightSwitch playerLightSwitch)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr ptr = default(System.IntPtr);
+        System.IntPtr exc = default(System.IntPtr);
         System.IntPtr* intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(playerLightSwitch);
-        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribePlayerLight_Public_Void_IPlayerLightSwitch_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribePlayerLight_Public_Void_IPlayerLightSwitch_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // A native exception from SubscribePlayerLight is rethrown here as a managed exception.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -90,15 +90,14 @@ public class LightingManager : Il2CppSystem.Object
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = default(System.IntPtr);
+            System.IntPtr exc = default(System.IntPtr);
             // The getter takes no parameters, so no argument array is passed.
-            System.IntPtr* intPtr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDark_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDark_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // The exception check must come before unboxing, because a failed call gives no usable
             // result to unbox.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed. Unboxing yields a pointer to its value.
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -107,11 +106,11 @@ public class LightingManager : Il2CppSystem.Object
     public unsafe LightingManager()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LightingManager>.NativeClassPtr))
     {
-        System.IntPtr ptr = default(System.IntPtr);
-        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        System.IntPtr exc = default(System.IntPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception from the constructor is rethrown here, after the native object has
         // already been allocated.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
