@@ -44,8 +44,7 @@ namespace ST.Stage.ApplicationBusinessRules
             // Rethrows any native exception as a managed one before the return pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero result means the implementation returned null, so no proxy is made.
-            var returnValue = ___retval == IntPtr.Zero ? null : new StageStatus(___retval);
-            return returnValue;
+            return ___retval == IntPtr.Zero ? null : new StageStatus(___retval);
         }
 
         [CallerCount(0)]
@@ -58,8 +57,7 @@ namespace ST.Stage.ApplicationBusinessRules
             var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadLastStageTransitionData_Public_Abstract_Virtual_New_StageTransitionData_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Same null rule as the status loader: zero pointer gives null, not an empty object.
-            var returnValue = ___retval == IntPtr.Zero ? null : new StageTransitionData(___retval);
-            return returnValue;
+            return ___retval == IntPtr.Zero ? null : new StageTransitionData(___retval);
         }
     }
 }

@@ -39,9 +39,8 @@ namespace ST.Stage.ApplicationBusinessRules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
             // No arguments, so a null parameter array is passed.
-            IntPtr* param = null;
             // Any return value is ignored because the native method returns void.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SaveStatus_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SaveStatus_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Native failures while saving come back as managed exceptions here.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
@@ -52,8 +51,7 @@ namespace ST.Stage.ApplicationBusinessRules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
             // Parameterless call, same null argument array as the save method.
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // A failed load throws here instead of leaving the failure unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }

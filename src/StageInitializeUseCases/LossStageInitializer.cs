@@ -34,7 +34,7 @@ namespace ST.Stage.ApplicationBusinessRules.StageInitializeUseCases
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionPresenter);
                 // The argument array lives on the stack, so it is only valid for the length of the
                 // invoke call below.
-                var __args = stackalloc IntPtr[1] { (IntPtr)___sceneTransitionPresenter };
+                var __args = stackalloc IntPtr[1] { ___sceneTransitionPresenter };
                 var ___obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(IntPtr);
                 IL2CPP.il2cpp_runtime_invoke(

@@ -44,3 +44,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Fields
 {
     internal static class NamespaceMarker { }
 }
+
+namespace Il2CppInterop.Runtime.Runtime
+{
+    internal static class NamespaceMarker { }
+}

@@ -17,13 +17,3 @@ namespace Il2CppInterop.Runtime.InteropTypes
         public IntPtr Pointer { get; }
     }
 }
-
-namespace Il2CppInterop.Runtime.Runtime
-{
-    /// <summary>
-    /// Stand-in for the native method-info struct; src only declares a null pointer to it.
-    /// </summary>
-    public struct Il2CppMethodInfo
-    {
-    }
-}
