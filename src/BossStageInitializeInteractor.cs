@@ -18,7 +18,7 @@ namespace ST.Stage.ApplicationBusinessRules
                 // The field offset is looked up at run time rather than fixed, so the wrapper
                 // keeps working if the native layout moves the field.
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BossStageInitializeInteractor.NativeFieldInfoPtr__sceneTransitionPresenter));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 ISceneTransitionPresenter result;
                 // A zero slot means the native field is unset; returning null here avoids wrapping
                 // a null pointer in a live-looking object.
@@ -49,7 +49,7 @@ namespace ST.Stage.ApplicationBusinessRules
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BossStageInitializeInteractor.NativeFieldInfoPtr__stageHistory));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 StageHistory result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -73,7 +73,7 @@ namespace ST.Stage.ApplicationBusinessRules
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BossStageInitializeInteractor.NativeFieldInfoPtr__stageConverter));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 IStageConverter result;
                 if (intPtr2 == IntPtr.Zero)
                 {

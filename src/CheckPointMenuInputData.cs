@@ -71,11 +71,11 @@ namespace ST.Stage.ApplicationBusinessRules
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageId);
                 // Guid is a value type stored inline, so it is copied straight from the field
                 // without any wrapper.
-                return *(Il2CppSystem.Guid*) (void*) fieldPtr;
+                return *(Il2CppSystem.Guid*) fieldPtr;
             }
             set
             {
-                *(Il2CppSystem.Guid*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageId)) = value;
+                *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageId)) = value;
             }
         }
 

@@ -156,10 +156,10 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainDirectionalLight);
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainDirectionalLight);
             // The field holds a raw object pointer. A zero pointer becomes null instead of a
             // wrapper around address zero.
-            System.IntPtr intPtr = *(System.IntPtr*)(void*)ptr;
+            System.IntPtr intPtr = *(System.IntPtr*)ptr;
             UnityEngine.Light result;
             if (intPtr == System.IntPtr.Zero)
             {
@@ -179,7 +179,7 @@ public class LightingManager : Il2CppSystem.Object
             // Reference fields are stored through the GC write barrier so the collector sees the
             // new reference. A plain pointer write here could let the native collector miss the
             // object.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)(byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainDirectionalLight), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainDirectionalLight), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -187,14 +187,14 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color);
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color);
             // This returns a copy of the struct. Changing a channel on the result leaves the
             // stored colour untouched, so the whole value has to be assigned back.
-            return *(UnityEngine.Color*)(void*)ptr;
+            return *(UnityEngine.Color*)ptr;
         }
         set
         {
-            *(UnityEngine.Color*)(void*)((System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color)) = value;
+            *(UnityEngine.Color*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color)) = value;
         }
     }
 
@@ -202,12 +202,12 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity);
-            return *(float*)(void*)ptr;
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity);
+            return *(float*)ptr;
         }
         set
         {
-            *(float*)(void*)((System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity)) = value;
+            *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity)) = value;
         }
     }
 
@@ -215,12 +215,12 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier);
-            return *(float*)(void*)ptr;
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier);
+            return *(float*)ptr;
         }
         set
         {
-            *(float*)(void*)((System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier)) = value;
+            *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier)) = value;
         }
     }
 
@@ -228,12 +228,12 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength);
-            return *(float*)(void*)ptr;
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength);
+            return *(float*)ptr;
         }
         set
         {
-            *(float*)(void*)((System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength)) = value;
+            *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength)) = value;
         }
     }
 
@@ -241,8 +241,8 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerLightSwitch);
-            System.IntPtr intPtr = *(System.IntPtr*)(void*)ptr;
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerLightSwitch);
+            System.IntPtr intPtr = *(System.IntPtr*)ptr;
             IPlayerLightSwitch result;
             if (intPtr == System.IntPtr.Zero)
             {
@@ -261,7 +261,7 @@ public class LightingManager : Il2CppSystem.Object
             System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This uses the write barrier for the same reason as _mainDirectionalLight: the field
             // holds a reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)(byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerLightSwitch), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerLightSwitch), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -269,14 +269,14 @@ public class LightingManager : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr ptr = (System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDark_k__BackingField);
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDark_k__BackingField);
             // The native bool is read as one byte at the field offset. This bypasses the IsDark
             // getter.
-            return *(bool*)(void*)ptr;
+            return *(bool*)ptr;
         }
         set
         {
-            *(bool*)(void*)((System.IntPtr)(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDark_k__BackingField)) = value;
+            *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDark_k__BackingField)) = value;
         }
     }
 }

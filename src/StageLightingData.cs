@@ -62,12 +62,12 @@ public class StageLightingData : Il2CppSystem.Object
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AmbientColor));
 			// Color is a plain value struct, so it is copied out of native memory; changing the
 			// returned copy leaves the object unchanged until it is assigned back.
-			return *(Color*)(void*)num;
+			return *(Color*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AmbientColor));
-			*(Color*)(void*)num = value;
+			*(Color*)num = value;
 		}
 	}
 
@@ -76,12 +76,12 @@ public class StageLightingData : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color));
-			return *(Color*)(void*)num;
+			return *(Color*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color));
-			*(Color*)(void*)num = value;
+			*(Color*)num = value;
 		}
 	}
 
@@ -90,12 +90,12 @@ public class StageLightingData : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Intensity));
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Intensity));
-			*(float*)(void*)num = value;
+			*(float*)num = value;
 		}
 	}
 
@@ -104,12 +104,12 @@ public class StageLightingData : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndirectMultiplier));
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndirectMultiplier));
-			*(float*)(void*)num = value;
+			*(float*)num = value;
 		}
 	}
 
@@ -118,12 +118,12 @@ public class StageLightingData : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowStrength));
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowStrength));
-			*(float*)(void*)num = value;
+			*(float*)num = value;
 		}
 	}
 
@@ -135,12 +135,12 @@ public class StageLightingData : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLight));
-			return *(bool*)(void*)num;
+			return *(bool*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLight));
-			*(bool*)(void*)num = value;
+			*(bool*)num = value;
 		}
 	}
 

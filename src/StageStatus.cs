@@ -57,7 +57,7 @@ public class StageStatus : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value type comes back boxed; unboxing yields a pointer into the box, and the Guid
 			// is copied out of it.
-			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -86,7 +86,7 @@ public class StageStatus : Il2CppSystem.Object
 			IntPtr exc = IntPtr.Zero;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCheckPoint_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -149,12 +149,12 @@ public class StageStatus : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ParentStageId_k__BackingField));
-			return *(Il2CppSystem.Guid*)(void*)num;
+			return *(Il2CppSystem.Guid*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ParentStageId_k__BackingField));
-			*(Il2CppSystem.Guid*)(void*)num = value;
+			*(Il2CppSystem.Guid*)num = value;
 		}
 	}
 
@@ -165,7 +165,7 @@ public class StageStatus : Il2CppSystem.Object
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StageName_k__BackingField));
 			// The field holds a reference, so the stored pointer is read first and then converted
 			// into a managed string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 		}
 		set
 		{
@@ -173,7 +173,7 @@ public class StageStatus : Il2CppSystem.Object
 			// Reference fields are written through the GC write barrier so the collector sees the
 			// new reference; a raw pointer store could leave the new string unreachable to it and
 			// lead to it being freed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StageName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StageName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -182,12 +182,12 @@ public class StageStatus : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseCheckPoint_k__BackingField));
-			return *(bool*)(void*)num;
+			return *(bool*)num;
 		}
 		set
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseCheckPoint_k__BackingField));
-			*(bool*)(void*)num = value;
+			*(bool*)num = value;
 		}
 	}
 
@@ -196,14 +196,14 @@ public class StageStatus : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckPointName_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 		}
 		set
 		{
 			// Fetched once so the barrier receives the same object base as both owner and field
 			// address base.
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckPointName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckPointName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -212,7 +212,7 @@ public class StageStatus : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Sprite(intPtr);
 		}
 		set
@@ -220,7 +220,7 @@ public class StageStatus : Il2CppSystem.Object
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the non-throwing pointer conversion, so assigning null stores a zero reference
 			// and clears the sprite.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
