@@ -24,10 +24,10 @@ namespace ST.Stage.ApplicationBusinessRules
             }
             set
             {
-                IntPtr gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields go through the GC write barrier; a raw pointer store would hide
                 // the new string from the native collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -43,9 +43,9 @@ namespace ST.Stage.ApplicationBusinessRules
             }
             set
             {
-                IntPtr gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null stores a zero pointer, which the getter turns back into null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageTransitionData), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageTransitionData), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -59,8 +59,8 @@ namespace ST.Stage.ApplicationBusinessRules
             }
             set
             {
-                IntPtr gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageStatus), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageStatus), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

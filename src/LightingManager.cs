@@ -163,7 +163,7 @@ public class LightingManager : Il2CppSystem.Object
             UnityEngine.Light result;
             if (intPtr == System.IntPtr.Zero)
             {
-                result = null!;
+                result = null;
             }
             else
             {
@@ -246,7 +246,7 @@ public class LightingManager : Il2CppSystem.Object
             IPlayerLightSwitch result;
             if (intPtr == System.IntPtr.Zero)
             {
-                result = null!;
+                result = null;
             }
             else
             {
